@@ -1,0 +1,7 @@
+namespace ZenleVik.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Calculated
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZenleVik.ElementExtentions.StorageClasses.CNC.DataClasses;
+
+public enum CncCommand
+{
+    None = 0
+}

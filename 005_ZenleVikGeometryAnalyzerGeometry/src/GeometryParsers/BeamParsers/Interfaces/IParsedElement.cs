@@ -1,0 +1,6 @@
+namespace ZenleVik.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZenleVik.GeometryAnalyzer.Models
+{
+    public class FaceInfo
+    {
+    }
+}
