@@ -63,7 +63,7 @@ public class JobTests
         Assert.True(comparer.Equals(line, line));
         Assert.True(comparer.Equals(line, Line.CreateBound(b, a)));
         Assert.False(comparer.Equals(line, Line.CreateBound(a, c)));
-        var lines = new List<Line> { line, Line.CreateBound(a, c), Line.CreateBound(a, b) };
+        var lines = new List<Line> { line, Line.CreateBound(a, c), Line.CreateBound(a, b), Line.CreateBound(b, a) };
         Assert.Equal(2, lines.Distinct(comparer).Count());
     }
 

@@ -13,11 +13,11 @@ namespace ZenleVik.Geometry
 
         public int GetHashCode(Line obj)
         {
-            // Hash uses end point text in index order, so lines equal under AreLinesEqual with
-            // swapped ends may hash differently.
+            // Hash combines the end point texts in either order, so lines equal under AreLinesEqual
+            // with swapped ends hash alike.
             try
             {
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                return CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             }
             catch { }
             // On any exception, falls back to the object's own hash code.

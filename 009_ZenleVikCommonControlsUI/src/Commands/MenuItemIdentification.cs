@@ -31,7 +31,7 @@ namespace ZenleVik.CommonControls.UI.Commands
 
         public int GetHashCode(MenuItemIdentification obj)
         {
-            return this.Uid.GetHashCode();
+            return obj.GetHashCode();
         }
 
         public static string ModifyGroupUid = "C8F0A4C1-F6D5-45C3-8A71-389EAF8562D3";
