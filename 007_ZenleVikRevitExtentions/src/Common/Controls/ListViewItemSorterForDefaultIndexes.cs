@@ -8,9 +8,9 @@ namespace ZenleVik.Revit.Extentions.Common.Controls
         /// Orders rows by default index ascending, so sorting with it restores the default field
         /// order.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 }
