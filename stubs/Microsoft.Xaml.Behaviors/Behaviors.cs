@@ -11,7 +11,7 @@ namespace Microsoft.Xaml.Behaviors
     public static class Interaction
     {
         private static readonly DependencyProperty TriggersProperty =
-            DependencyProperty.RegisterAttached("ShadowTriggers", typeof(List<EventTrigger>), typeof(Interaction));
+            DependencyProperty.RegisterAttached("Triggers", typeof(List<EventTrigger>), typeof(Interaction));
 
         /// <summary>
         /// The triggers attached to the object, created on first access.
